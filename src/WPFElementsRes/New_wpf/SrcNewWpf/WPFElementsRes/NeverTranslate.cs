@@ -1,0 +1,7 @@
+namespace NeverTranslateNS;
+
+public static class NeverTranslateClass
+{
+	public static string NeverTranslate(string s)
+		=> s;
+}
