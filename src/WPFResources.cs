@@ -1,5 +1,3 @@
-using System.Reflection;
-
 using System.Resources;
 
 namespace WPFElementsRes
